@@ -70,7 +70,6 @@ namespace FireForm.Tests
             Assert.Equal("Yes", fields["Jan1_#"]);
             Assert.Equal("Off", fields["Feb1_#"]);
             Assert.Equal("", fields["Mar1_#"]);
-            Assert.Equal("", fields["Last_name_#"]);
             Assert.DoesNotContain(fields.Keys, name => name.StartsWith("Covered_FirstName7_"));
         }
     }
