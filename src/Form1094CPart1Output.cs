@@ -389,6 +389,7 @@ namespace FireForm
             // checkbox stays null rather than being forced to false.
             data.Add(new PDFGenerate.FieldDataBool() {Name="98%_Offer_Method_#", Value=this._98percent_Offer_Method_});
             data.Add(new PDFGenerate.FieldDataString() {Name="ALE_address1_#", Value=this.ALE_address1_});
+            data.Add(new PDFGenerate.FieldDataString() {Name="ALE_address2_#", Value=this.ALE_address2_});
             data.Add(new PDFGenerate.FieldDataString() {Name="ALE_City_#", Value=this.ALE_City_});
             data.Add(new PDFGenerate.FieldDataString() {Name="ALE_Country_#", Value=this.ALE_Country_});
             // The enum is turned into its member name for a text field. A null Nullable gives ""
@@ -407,6 +408,7 @@ namespace FireForm
                 data.Add(new PDFGenerate.FieldDataString() {Name="ALE_member_of_AggALE_Group_#", Value=StripLeadingUnderscore(this.ALE_member_of_AggALE_Group_.ToString())});
             }
             data.Add(new PDFGenerate.FieldDataString() {Name="ALE_name1_#", Value=this.ALE_name1_});
+            data.Add(new PDFGenerate.FieldDataString() {Name="ALE_name2_#", Value=this.ALE_name2_});
             data.Add(new PDFGenerate.FieldDataString() {Name="ALE_zipcode_#", Value=this.ALE_zipcode_});
             data.Add(new PDFGenerate.FieldDataBool() {Name="Authoritative_#", Value=this.Authoritative_});
             data.Add(new PDFGenerate.FieldDataString() {Name="Contact_First_name_#", Value=this.Contact_First_name_});
@@ -424,7 +426,9 @@ namespace FireForm
             data.Add(new PDFGenerate.FieldDataString() {Name="Designated_Govt_Entity_Country_code_#", Value=this.Designated_Govt_Entity_Country_code_});
             data.Add(new PDFGenerate.FieldDataString() {Name="Designated_Govt_Entity_State_Province_#", Value=this.Designated_Govt_Entity_State_Province_});
             data.Add(new PDFGenerate.FieldDataString() {Name="Designated_Govt_Entity1_#", Value=this.Designated_Govt_Entity1_});
+            data.Add(new PDFGenerate.FieldDataString() {Name="Designated_Govt_Entity2_#", Value=this.Designated_Govt_Entity2_});
             data.Add(new PDFGenerate.FieldDataString() {Name="Designated_Govt_Street_address1_#", Value=this.Designated_Govt_Street_address1_});
+            data.Add(new PDFGenerate.FieldDataString() {Name="Designated_Govt_Street_address2_#", Value=this.Designated_Govt_Street_address2_});
             data.Add(new PDFGenerate.FieldDataString() {Name="Employer_identification_number_#", Value=this.Employer_identification_number_});
             data.Add(new PDFGenerate.FieldDataString() {Name="Govt_Entity_First_name_#", Value=this.Govt_Entity_First_name_});
             data.Add(new PDFGenerate.FieldDataString() {Name="Govt_Entity_Last_name_#", Value=this.Govt_Entity_Last_name_});
@@ -432,6 +436,7 @@ namespace FireForm
             data.Add(new PDFGenerate.FieldDataString() {Name="Govt_Entity_Sufix_#", Value=this.Govt_Entity_Sufix_});
             data.Add(new PDFGenerate.FieldDataString() {Name="Number_forms_transmittal_#", Value=this.Number_forms_transmittal_});
             data.Add(new PDFGenerate.FieldDataBool() {Name="Qualifying_Offer_Method_#", Value=this.Qualifying_Offer_Method_});
+            data.Add(new PDFGenerate.FieldDataString() {Name="Select_ALE_Payer_#", Value=this.Select_ALE_Payer_});
             data.Add(new PDFGenerate.FieldDataString() {Name="Signature_#", Value=this.Signature_});
             data.Add(new PDFGenerate.FieldDataString() {Name="State_province_#", Value=this.State_province_});
             data.Add(new PDFGenerate.FieldDataString() {Name="Title_#", Value=this.Title_});

@@ -26,6 +26,7 @@ namespace FireForm.Tests
             var fields = Fields1094C(new Form1094C
             {
                 ALE_name1_ = "Acme Holdings",
+                ALE_name2_ = "West Division",
                 Authoritative_ = true,
                 Corrected_ = false,
                 Date_ = new DateTime(2019, 2, 28),
@@ -34,6 +35,7 @@ namespace FireForm.Tests
             });
 
             Assert.Equal("Acme Holdings", fields["ALE_name1_#"]);
+            Assert.Equal("West Division", fields["ALE_name2_#"]);
             Assert.Equal("Yes", fields["Authoritative_#"]);
             Assert.Equal("Off", fields["Corrected_#"]);
             Assert.Equal("02/28/2019", fields["Date_#"]);
@@ -52,7 +54,7 @@ namespace FireForm.Tests
         }
 
         [Fact]
-        public void Form1095BGivesEachEntryItsFieldTextUpToRowSix()
+        public void Form1095BGivesEachEntryItsFieldTextThroughRowEighteen()
         {
             var output = new Form1095BIrs2018OutputLandscape();
             output.LoadFromBase(new Form1095B
@@ -62,6 +64,9 @@ namespace FireForm.Tests
                 Jan1_ = true,
                 Feb1_ = false,
                 Covered_FirstName7_ = "Bea",
+                Dec18_ = true,
+                Employer2_ = "Plant 2",
+                Date_of_birth_2_ = new DateTime(1980, 7, 4),
             });
             var fields = Fields(output.ToFieldData());
 
@@ -70,7 +75,11 @@ namespace FireForm.Tests
             Assert.Equal("Yes", fields["Jan1_#"]);
             Assert.Equal("Off", fields["Feb1_#"]);
             Assert.Equal("", fields["Mar1_#"]);
-            Assert.DoesNotContain(fields.Keys, name => name.StartsWith("Covered_FirstName7_"));
+            Assert.Equal("Bea", fields["Covered_FirstName7_#"]);
+            Assert.Equal("Yes", fields["Dec18_#"]);
+            Assert.Equal("Plant 2", fields["Employer2_#"]);
+            Assert.Equal("07/04/1980", fields["Date_of_birth_2_#"]);
+            Assert.Equal(typeof(Form1095BIrs2018OutputLandscape).GetProperties().Length, fields.Count);
         }
     }
 }
