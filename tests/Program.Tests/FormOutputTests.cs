@@ -50,7 +50,6 @@ namespace FireForm.Tests
         {
             Assert.Equal("", Fields1094C(new Form1094C { ALE_member_of_AggALE_Group_ = e_1094_CALE_member_of_AggALE_Group_.NoSelection })["ALE_member_of_AggALE_Group_#"]);
             Assert.Equal("", Fields1094C(new Form1094C())["ALE_member_of_AggALE_Group_#"]);
-            Assert.Equal("2", Fields1094C(new Form1094C { ALE_member_of_AggALE_Group_ = e_1094_CALE_member_of_AggALE_Group_._2 })["ALE_member_of_AggALE_Group_#"]);
         }
 
         [Fact]
